@@ -10,6 +10,61 @@ namespace Latein_Vok
     : System.Windows.Forms.Form
     {
         /// <summary>
+        /// Word counter for the running quiz. It starts at -1 so the first press of button2 moves
+        /// it to 0 and asks the first word.
+        /// </summary>
+        int zaehler = -1;
+        /// <summary>
+        /// Stays 0 until button2 is pressed the first time. button3 checks it to decide whether to
+        /// ask before leaving.
+        /// </summary>
+        int abfrageGestartet;
+        zufallsLektion zufall = new zufallsLektion();
+        zufallsLektion28 zufall28 = new zufallsLektion28();
+        Lektion[] Lektion1 = new Lektion[25];
+        Lektion[] Lektion2 = new Lektion[25];
+        Lektion[] Lektion3 = new Lektion[25];
+        Lektion[] Lektion4 = new Lektion[25];
+        Lektion[] Lektion5 = new Lektion[25];
+        Lektion[] Lektion6 = new Lektion[25];
+        Lektion[] Lektion7 = new Lektion[25];
+        Lektion[] Lektion8 = new Lektion[25];
+        Lektion[] Lektion9 = new Lektion[25];
+        Lektion[] Lektion10 = new Lektion[25];
+        Lektion[] Lektion11 = new Lektion[25];
+        Lektion[] Lektion12 = new Lektion[25];
+        Lektion[] Lektion13 = new Lektion[25];
+        Lektion[] Lektion14 = new Lektion[25];
+        Lektion[] Lektion15 = new Lektion[25];
+        Lektion[] Lektion16 = new Lektion[25];
+        Lektion[] Lektion17 = new Lektion[25];
+        Lektion[] Lektion18 = new Lektion[25];
+        Lektion[] Lektion19 = new Lektion[25];
+        Lektion[] Lektion20 = new Lektion[25];
+        Lektion[] Lektion21 = new Lektion[25];
+        Lektion[] Lektion22 = new Lektion[25];
+        Lektion[] Lektion23 = new Lektion[25];
+        Lektion[] Lektion24 = new Lektion[25];
+        Lektion[] Lektion25 = new Lektion[25];
+        Lektion[] Lektion26 = new Lektion[25];
+        Lektion[] Lektion27 = new Lektion[25];
+        //Lektion28 hat separate Länge
+        Lektion[] Lektion28 = new Lektion[14];
+        int richtigeVokabeln;
+        int falscheVokabeln;
+        int gesamtVokabeln = 25;
+        int gesamtVokabelnLect28 = 14;
+        double prozentSatz;
+        int prozentSatzint;
+        string eingabe;
+        int wrongRight;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
         /// Handles both starting and advancing the drill. The branch is picked by the lesson number
         /// in welcheLektion.welcheLektion_var, one block per lesson from 1 to 28. The ifs are
         /// independent, not else-if, but at most one can match because no block changes that
@@ -71,8 +126,8 @@ namespace Latein_Vok
 
 
                 // The counter is raised before it is read, so in this handler it selects the next
-                // position in the shuffled order. Position 0 of the shuffled order is never
-                // displayed by this handler; it only shows positions 1 up to Length - 1.
+                // position in the shuffled order. It starts at -1, so the first click shows
+                // position 0 and the clicks up to Length show every position once.
                 zaehler = zaehler + 1;
 
                 // The lesson is over once the counter reaches the table length, 25 here. Ending on
@@ -118,8 +173,8 @@ namespace Latein_Vok
                     // per run only if the array is a permutation of 0 to 24. Only the Latin word
                     // is shown; the German meaning stays in the table for checking.
                     textBox1.Text = Lektion1[zufall.randomarray[zaehler]].wortLateinisch;
-                    // The step shown to the learner counts from 1, so the counter 1 appears as
-                    // step 2.
+                    // The step shown to the learner counts from 1, so the counter 0 appears as
+                    // step 1.
                     label5.Text = Convert.ToString(zaehler + 1);
                     // Clears the feedback and the previous answer, so the result of the last word
                     // is not shown next to the new one.
@@ -174,8 +229,7 @@ namespace Latein_Vok
 
 
 
-                // Advances to the next shuffled position; as in lesson 1, position 0 is not shown
-                // here.
+                // Advances to the next shuffled position, as in lesson 1.
                 zaehler = zaehler + 1;
 
                 // Ends after all 25 entries; the table length drives the check, not a literal.

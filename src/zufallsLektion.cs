@@ -6,12 +6,15 @@ namespace Latein_Vok {
         private int zahl;
         private int j;
         private Random r=new Random();
-        public int[] randomarray=new int[25];
-        public zufallsLektion() {
+        public int[] randomarray;
+        public zufallsLektion() : this(25) {
+        }
+        public zufallsLektion(int anzahl) {
+            randomarray=new int[anzahl];
             int i=0;
-            // Fills the array with 0 to 24, each exactly once, in random order.
-            while (i<25) {
-                zahl=r.Next(0,25);
+            // Fills the array with 0 to anzahl - 1, each exactly once, in random order.
+            while (i<anzahl) {
+                zahl=r.Next(0,anzahl);
                 for (j=0; j<i; j++) {
                     if (zahl==randomarray[j])
                         break;

@@ -1,0 +1,34 @@
+using System;
+using System.Windows.Forms;
+
+namespace Latein_Vok
+{
+    /// <summary>
+    /// Main menu. ControlBox is off, so its three buttons are the only ways out: each mode closes
+    /// this form and shows its lesson picker, "Beenden" ends the program.
+    /// </summary>
+    public partial class Form3 : Form
+    {
+        public Form3()
+        {
+            InitializeComponent();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            this.Close();
+            new Form2().Show();
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            this.Close();
+            new Form4().Show();
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+    }
+}
