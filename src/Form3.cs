@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace Latein_Vok
 {
     /// <summary>
-    /// Main menu. ControlBox is off, so its three buttons are the only ways out: each mode closes
-    /// this form and shows its lesson picker, "Beenden" ends the program.
+    /// Main menu. ControlBox is off, so it has no close button of its own: each mode closes this
+    /// form and shows its lesson picker, "Beenden" ends the program.
     /// </summary>
     public partial class Form3 : Form
     {

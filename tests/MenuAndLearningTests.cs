@@ -25,6 +25,24 @@ namespace Latein_Vok.Tests
         }
 
         [Fact]
+        public void StartEndsOnceItsLastWindowIsClosed()
+        {
+            bool timedOut = false;
+            using (var close = new Timer { Interval = 500 })
+            using (var guard = new Timer { Interval = 10000 })
+            {
+                // Closes the menu as the window system does (Alt+F4), not through its buttons.
+                close.Tick += (sender, e) => { close.Stop(); OpenForm<Form3>().Close(); };
+                guard.Tick += (sender, e) => { timedOut = true; Application.ExitThread(); };
+                close.Start();
+                guard.Start();
+                typeof(Form3).Assembly.GetType("Latein_Vok.Program")
+                    .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            }
+            Assert.False(timedOut);
+        }
+
+        [Fact]
         public void LearningShowsEachWordWithItsMeaningAndEndsInThePicker()
         {
             var picker = new Form4();
